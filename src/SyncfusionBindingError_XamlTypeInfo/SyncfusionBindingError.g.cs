@@ -7,9 +7,9 @@ namespace SyncfusionBindingError.SyncfusionBindingError_XamlTypeInfo
     internal partial class XamlTypeInfoProvider
     {
         private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders;
-        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName;
-        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType;
-        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers;
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember>();
         
         public global::Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
         {
@@ -102,6 +102,53 @@ namespace SyncfusionBindingError.SyncfusionBindingError_XamlTypeInfo
             return xamlMember;
         }
 
+        private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if(_otherProviders == null)
+                {
+                    _otherProviders = new global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
+                }
+                return _otherProviders;
+            }
+        }
+
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Windows.UI.Xaml.Markup.IXamlType xamlType = xmp.GetXamlType(type);
+                if(xamlType != null)
+                {
+                    if(xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Windows.UI.Xaml.Markup.IXamlType xamlType = xmp.GetXamlType(typeName);
+                if(xamlType != null)
+                {
+                    if(xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
         
         // Type Tables
         
@@ -615,6 +662,209 @@ namespace SyncfusionBindingError.SyncfusionBindingError_XamlTypeInfo
         {
             global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>)instance;
             global::Syncfusion.UI.Xaml.Grid.GridColumn vectorItem = (global::Syncfusion.UI.Xaml.Grid.GridColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_11_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GridColumn vectorItem = (global::Syncfusion.UI.Xaml.Grid.GridColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_12_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GridColumn vectorItem = (global::Syncfusion.UI.Xaml.Grid.GridColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_27_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.FilterPredicate> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.FilterPredicate>)instance;
+            global::Syncfusion.Data.FilterPredicate vectorItem = (global::Syncfusion.Data.FilterPredicate)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_28_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.FilterPredicate> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.FilterPredicate>)instance;
+            global::Syncfusion.Data.FilterPredicate vectorItem = (global::Syncfusion.Data.FilterPredicate)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_36_ICollectionViewAdv(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<object> vectorInstance = (global::System.Collections.Generic.ICollection<object>)instance;
+            object vectorItem = (object)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_48_SortColumnDescriptions(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>)instance;
+            global::Syncfusion.UI.Xaml.Grid.SortColumnDescription vectorItem = (global::Syncfusion.UI.Xaml.Grid.SortColumnDescription)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_49_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>)instance;
+            global::Syncfusion.UI.Xaml.Grid.SortColumnDescription vectorItem = (global::Syncfusion.UI.Xaml.Grid.SortColumnDescription)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_50_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>)instance;
+            global::Syncfusion.UI.Xaml.Grid.SortColumnDescription vectorItem = (global::Syncfusion.UI.Xaml.Grid.SortColumnDescription)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_53_StackedHeaderRows(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>)instance;
+            global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow vectorItem = (global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_54_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>)instance;
+            global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow vectorItem = (global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_55_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>)instance;
+            global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow vectorItem = (global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_57_StackedColumns(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>)instance;
+            global::Syncfusion.UI.Xaml.Grid.StackedColumn vectorItem = (global::Syncfusion.UI.Xaml.Grid.StackedColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_58_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>)instance;
+            global::Syncfusion.UI.Xaml.Grid.StackedColumn vectorItem = (global::Syncfusion.UI.Xaml.Grid.StackedColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_59_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>)instance;
+            global::Syncfusion.UI.Xaml.Grid.StackedColumn vectorItem = (global::Syncfusion.UI.Xaml.Grid.StackedColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_61_SortComparers(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer>)instance;
+            global::Syncfusion.Data.SortComparer vectorItem = (global::Syncfusion.Data.SortComparer)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_62_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer>)instance;
+            global::Syncfusion.Data.SortComparer vectorItem = (global::Syncfusion.Data.SortComparer)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_63_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer>)instance;
+            global::Syncfusion.Data.SortComparer vectorItem = (global::Syncfusion.Data.SortComparer)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_67_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<object> vectorInstance = (global::System.Collections.Generic.ICollection<object>)instance;
+            object vectorItem = (object)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_68_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<object> vectorInstance = (global::System.Collections.Generic.ICollection<object>)instance;
+            object vectorItem = (object)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_70_GroupColumnDescriptions(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription vectorItem = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_71_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription vectorItem = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_72_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription vectorItem = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_75_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GridSummaryRow vectorItem = (global::Syncfusion.UI.Xaml.Grid.GridSummaryRow)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_76_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>)instance;
+            global::Syncfusion.UI.Xaml.Grid.GridSummaryRow vectorItem = (global::Syncfusion.UI.Xaml.Grid.GridSummaryRow)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_78_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.ISummaryColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.ISummaryColumn>)instance;
+            global::Syncfusion.Data.ISummaryColumn vectorItem = (global::Syncfusion.Data.ISummaryColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_79_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.Data.ISummaryColumn> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.ISummaryColumn>)instance;
+            global::Syncfusion.Data.ISummaryColumn vectorItem = (global::Syncfusion.Data.ISummaryColumn)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_89_DetailsViewDefinition(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>)instance;
+            global::Syncfusion.UI.Xaml.Grid.ViewDefinition vectorItem = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_90_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>)instance;
+            global::Syncfusion.UI.Xaml.Grid.ViewDefinition vectorItem = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)item;
+            vectorInstance.Add(vectorItem);
+        }
+        
+        private void VectorAdd_91_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition> vectorInstance = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>)instance;
+            global::Syncfusion.UI.Xaml.Grid.ViewDefinition vectorItem = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)item;
             vectorInstance.Add(vectorItem);
         }
     }

@@ -14,8 +14,6 @@ namespace SyncfusionBindingError.SyncfusionBindingError_XamlTypeInfo {
     using Windows.UI.Text;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute(@"Microsoft.Windows.UI.Xaml.Build.Tasks", @"4.0.0.0")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal partial class XamlTypeInfoProvider  {
         
         private Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName) {

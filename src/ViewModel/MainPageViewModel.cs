@@ -73,7 +73,7 @@ namespace SyncfusionBindingError.ViewModel
                     ComputedPriceDate=DateTime.Now,
                     CurrentPrice=price.ComputedAmount,
                     NewPriceString=price.ComputedAmount.ToString("G29"),
-                    ForcedFlag=1,
+                    ForcedFlag=true,
                     PriceNo=price.PriceNo,
                     PriceNoAndName=string.Format("{0} {1} {2}",price.PriceNo,"-",price.Name),
                     ColorIfForced="Black",
