@@ -39,16 +39,16 @@ namespace SyncfusionBindingError.ViewModel
             price3.PriceUID = Guid.NewGuid();
             price3.ComputedAmount = 3;
             price3.Name = "Price3";
-            var list1 = new List<dynamic>();
-            list1.Add(price1);
-            list1.Add(price2);
-            list1.Add(price3);
-            var list2 = new List<dynamic>();
-            list2.Add(price1);
-            list2.Add(price2);
-            list2.Add(price3);
+            var priceLists = new List<dynamic>();
+            priceLists.Add(price1);
+            priceLists.Add(price2);
+            priceLists.Add(price3);
+            var overwrittenPrices = new List<dynamic>();
+            overwrittenPrices.Add(price1);
+            overwrittenPrices.Add(price2);
+            overwrittenPrices.Add(price3);
 
-            GetPriceListGrid(list1, list2);
+            GetPriceListGrid(priceLists, overwrittenPrices);
         }
 
         private void GetPriceListGrid(IEnumerable<dynamic> priceLists, IEnumerable<dynamic> overwrittenPrices)
@@ -61,14 +61,14 @@ namespace SyncfusionBindingError.ViewModel
             foreach (var price in priceLists)
             {
                 // Both lists hold the same three objects, so this match always succeeds here; with
-                // duplicate PriceNo values only the first match is returned, and with none op is
-                // null.
-                dynamic op = overwrittenPrices.FirstOrDefault(x=>x.PriceNo==price.PriceNo);
+                // duplicate PriceNo values only the first match is returned, and with none
+                // forcedPrice is null.
+                dynamic forcedPrice = overwrittenPrices.FirstOrDefault(x=>x.PriceNo==price.PriceNo);
               
                 // ComputedAmount holds an int, so "C" gives a currency string under the current
                 // culture (1 gives the symbol plus "1.00" in en-US), while "G29" on an int gives
                 // "1".
-                PriceListGrid p = new PriceListGrid("", price.PriceUID){
+                PriceListGrid priceGrid = new PriceListGrid("", price.PriceUID){
                     ComputedPrice = price.ComputedAmount.ToString("C"),
                     ComputedPriceDate=DateTime.Now,
                     CurrentPrice=price.ComputedAmount,
@@ -79,7 +79,7 @@ namespace SyncfusionBindingError.ViewModel
                     ColorIfForced="Black",
                 };
                 
-                newPriceList.Add(p);
+                newPriceList.Add(priceGrid);
 
             }
             // The setter raises no change notification, so a grid bound before this assignment is

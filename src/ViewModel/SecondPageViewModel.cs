@@ -18,7 +18,7 @@ namespace SyncfusionBindingError.ViewModel
     {
         private IList<PriceListGrid> realPriceList;
 
-        private PriceListGrid _priceGridSelectedProperty;
+        private PriceListGrid _priceGridSelected;
 
         /// <summary>
         ///     Real prices list that is shown in grid.
@@ -33,72 +33,72 @@ namespace SyncfusionBindingError.ViewModel
 
         public PriceListGrid PriceGridSelected
         {
-            get { return _priceGridSelectedProperty; }
-            set { SetProperty(ref _priceGridSelectedProperty, value); }
+            get { return _priceGridSelected; }
+            set { SetProperty(ref _priceGridSelected, value); }
         }
 
         public SecondPageViewModel()
         {
-            ReloadCommand = new DelegateCommand(RealoadList);
+            ReloadCommand = new DelegateCommand(ReloadList);
 
-            dynamic list1 = new ExpandoObject();
+            dynamic price1 = new ExpandoObject();
             // The byte cast fixes PriceNo's runtime type. PriceNo values are matched across the
             // two lists, and the numeric comparison works the same on both sides.
-            list1.PriceNo = (byte) 1;
-            list1.PriceUID = Guid.NewGuid();
+            price1.PriceNo = (byte) 1;
+            price1.PriceUID = Guid.NewGuid();
             // Stored as an int, so the grid formats an int. With "C", 1 renders as a currency
             // string such as "$1.00" under the current culture, and "G29" gives "1".
-            list1.ComputedAmount = 1;
-            list1.Name = "Price1";
-            dynamic list2 = new ExpandoObject();
-            list2.PriceNo = (byte) 2;
-            list2.PriceUID = Guid.NewGuid();
-            list2.ComputedAmount = 2;
-            list2.Name = "Price2";
-            dynamic list3 = new ExpandoObject();
-            list3.PriceNo = (byte) 3;
-            list3.PriceUID = Guid.NewGuid();
-            list3.ComputedAmount = 3;
-            list3.Name = "Price3";
+            price1.ComputedAmount = 1;
+            price1.Name = "Price1";
+            dynamic price2 = new ExpandoObject();
+            price2.PriceNo = (byte) 2;
+            price2.PriceUID = Guid.NewGuid();
+            price2.ComputedAmount = 2;
+            price2.Name = "Price2";
+            dynamic price3 = new ExpandoObject();
+            price3.PriceNo = (byte) 3;
+            price3.PriceUID = Guid.NewGuid();
+            price3.ComputedAmount = 3;
+            price3.Name = "Price3";
             var priceLists = new List<dynamic>();
-            priceLists.Add(list1);
-            priceLists.Add(list2);
-            priceLists.Add(list3);
+            priceLists.Add(price1);
+            priceLists.Add(price2);
+            priceLists.Add(price3);
             // Holds the same objects as priceLists, so every price has a forced entry with the
             // same PriceNo.
             var overwrittenPrices = new List<dynamic>();
-            overwrittenPrices.Add(list1);
-            overwrittenPrices.Add(list2);
-            overwrittenPrices.Add(list3);
+            overwrittenPrices.Add(price1);
+            overwrittenPrices.Add(price2);
+            overwrittenPrices.Add(price3);
 
             GetPriceListGrid(priceLists, overwrittenPrices);
         }
 
-        private void RealoadList(object sender)
+        private void ReloadList(object sender)
         {
-            dynamic list1 = new ExpandoObject();
-            list1.PriceNo = (byte) 4;
-            list1.PriceUID = Guid.NewGuid();
-            list1.ComputedAmount = 4;
-            list1.Name = "Price4";
-            dynamic list2 = new ExpandoObject();
-            list2.PriceNo = (byte) 5;
-            list2.PriceUID = Guid.NewGuid();
-            list2.ComputedAmount = 5;
-            list2.Name = "Price5";
-            dynamic list3 = new ExpandoObject();
-            list3.PriceNo = (byte) 6;
-            list3.PriceUID = Guid.NewGuid();
-            list3.ComputedAmount = 6;
-            list3.Name = "Price6";
+            dynamic price1 = new ExpandoObject();
+            price1.PriceNo = (byte) 4;
+            price1.PriceUID = Guid.NewGuid();
+            price1.ComputedAmount = 4;
+            price1.Name = "Price4";
+            dynamic price2 = new ExpandoObject();
+            price2.PriceNo = (byte) 5;
+            price2.PriceUID = Guid.NewGuid();
+            price2.ComputedAmount = 5;
+            price2.Name = "Price5";
+            dynamic price3 = new ExpandoObject();
+            price3.PriceNo = (byte) 6;
+            price3.PriceUID = Guid.NewGuid();
+            price3.ComputedAmount = 6;
+            price3.Name = "Price6";
             var priceLists = new List<dynamic>();
-            priceLists.Add(list1);
-            priceLists.Add(list2);
-            priceLists.Add(list3);
+            priceLists.Add(price1);
+            priceLists.Add(price2);
+            priceLists.Add(price3);
             var overwrittenPrices = new List<dynamic>();
-            overwrittenPrices.Add(list1);
-            overwrittenPrices.Add(list2);
-            overwrittenPrices.Add(list3);
+            overwrittenPrices.Add(price1);
+            overwrittenPrices.Add(price2);
+            overwrittenPrices.Add(price3);
 
             GetPriceListGrid(priceLists, overwrittenPrices);
         }
